@@ -7,8 +7,6 @@ public class CharacterClick : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-     // Overwrites any Inspector value, so every instance selects level 1.
-     number=1;
         Debug.Log("Number is ::::"+number);
     }
 

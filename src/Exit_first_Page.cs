@@ -13,8 +13,7 @@ public class Exit_first_Page : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-       // Held Escape is true every frame, spawning one sky animation per frame held.
-       if (Input.GetKey(KeyCode.Escape))
+       if (Input.GetKeyDown(KeyCode.Escape))
         {
           GameObject skyanim =  Instantiate(StartSkyAnim.instance.SkyAnim, transform.position, transform.rotation);
             skyanim.transform.SetParent(StartSkyAnim.instance.Canvas_Ref.transform, false);
