@@ -3,7 +3,7 @@ using UnityEngine;
 public class settingBtn : MonoBehaviour {
 
 	public GameObject Setting;
-	private bool isOpen;
+	private bool isClosed;
 	//string for share android sharing intent
 
 	private string subject = "Hi....";
@@ -12,7 +12,7 @@ public class settingBtn : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// True means the next click scales the panel up to full size.
-		isOpen = true;
+		isClosed = true;
 	}
 	
 	// Update is called once per frame
@@ -23,19 +23,19 @@ public class settingBtn : MonoBehaviour {
 	public void OnSettingBtn_click()
 	{
 		SoundBase.Instance.GetComponent<AudioSource> ().PlayOneShot (SoundBase.Instance.click);
-		if (isOpen) 
+		if (isClosed) 
 		{
-			// Each scale takes one second, and isOpen flips at once, so a quick second click
+			// Each scale takes one second, and isClosed flips at once, so a quick second click
 			// reverses it.
 			iTween.ScaleTo(Setting , iTween.Hash("x" , 1f ,"y" , 1f ,"time", 1f));
 
-			isOpen = false;	
+			isClosed = false;	
 		}
 		else 
 		{
 			iTween.ScaleTo(Setting , iTween.Hash("x" , 0f ,"y" , 0f ,"time", 1f));
 
-			isOpen = true;	
+			isClosed = true;	
 		}
 	}
 
