@@ -9,7 +9,7 @@ public class CameraSize : MonoBehaviour {
     {
         if (SceneManager.GetActiveScene() == SceneManager.GetSceneByName("map"))
         {
-            float cameraAspect = (float)Screen.height / (float)Screen.width;
+            float cameraAspect = (float)Screen.height / Screen.width;
             // Rounding to two places lets float ratios match the listed values, e.g. 1920/1080 =
             // 1.777… becomes 1.78.
             cameraAspect = (float)Math.Round(cameraAspect, 2);
